@@ -1,0 +1,152 @@
+#pragma warning disable 1591, 0612, 3021
+#region Designer generated code
+
+using pb = global::Google.Protobuf;
+using pbc = global::Google.Protobuf.Collections;
+using pbr = global::Google.Protobuf.Reflection;
+using scg = global::System.Collections.Generic;
+namespace oilinkmessages {
+  public sealed partial class FIGetFileId : pb::IMessage<FIGetFileId> {
+    private static readonly pb::MessageParser<FIGetFileId> _parser = new pb::MessageParser<FIGetFileId>(() => new FIGetFileId());
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public static pb::MessageParser<FIGetFileId> Parser { get { return _parser; } }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::oilinkmessages.OILinkMessagesReflection.Descriptor.MessageTypes[6]; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
+      get { return Descriptor; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public FIGetFileId() {
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public FIGetFileId(FIGetFileId other) : this() {
+      ioId_ = other.ioId_;
+      extFI_ = other.extFI_;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public FIGetFileId Clone() {
+      return new FIGetFileId(this);
+    }
+
+    /// <summary>Field number for the "ioId" field.</summary>
+    public const int IoIdFieldNumber = 1;
+    private int ioId_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public int IoId {
+      get { return ioId_; }
+      set {
+        ioId_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "ExtFI" field.</summary>
+    public const int ExtFIFieldNumber = 2;
+    private bool extFI_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public bool ExtFI {
+      get { return extFI_; }
+      set {
+        extFI_ = value;
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public override bool Equals(object other) {
+      return Equals(other as FIGetFileId);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public bool Equals(FIGetFileId other) {
+      if (ReferenceEquals(other, null)) {
+        return false;
+      }
+      if (ReferenceEquals(other, this)) {
+        return true;
+      }
+      if (IoId != other.IoId) return false;
+      if (ExtFI != other.ExtFI) return false;
+      return true;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public override int GetHashCode() {
+      int hash = 1;
+      if (IoId != 0) hash ^= IoId.GetHashCode();
+      if (ExtFI != false) hash ^= ExtFI.GetHashCode();
+      return hash;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public override string ToString() {
+      return pb::JsonFormatter.ToDiagnosticString(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void WriteTo(pb::CodedOutputStream output) {
+      if (IoId != 0) {
+        output.WriteRawTag(8);
+        output.WriteInt32(IoId);
+      }
+      if (ExtFI != false) {
+        output.WriteRawTag(16);
+        output.WriteBool(ExtFI);
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public int CalculateSize() {
+      int size = 0;
+      if (IoId != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeInt32Size(IoId);
+      }
+      if (ExtFI != false) {
+        size += 1 + 1;
+      }
+      return size;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void MergeFrom(FIGetFileId other) {
+      if (other == null) {
+        return;
+      }
+      if (other.IoId != 0) {
+        IoId = other.IoId;
+      }
+      if (other.ExtFI != false) {
+        ExtFI = other.ExtFI;
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void MergeFrom(pb::CodedInputStream input) {
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+        switch(tag) {
+          default:
+            input.SkipLastField();
+            break;
+          case 8: {
+            IoId = input.ReadInt32();
+            break;
+          }
+          case 16: {
+            ExtFI = input.ReadBool();
+            break;
+          }
+        }
+      }
+    }
+
+  }
+}
+
+#endregion Designer generated code
