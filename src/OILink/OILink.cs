@@ -701,7 +701,6 @@ namespace OILink
 				if (UserAuthenticationInfo == null)
 				{
 					startInfo.UserName = null;
-					startInfo.Password = null;
 				}
 				else
 				{
@@ -1319,7 +1318,7 @@ namespace OILink
             d.IoId = currId;
             // A stream sink is reported as a stream so the helper does not rely on file-only
             // operations.
-            d.IoType = IsUsingStreams ? IOType.IoIsStream : IOType.Iofile;
+            d.IoType = IsUsingStreams ? IOType.Iostream : IOType.Iofile;
 
             msg.ExOpenExport = d;
 
