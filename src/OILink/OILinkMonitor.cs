@@ -173,7 +173,15 @@ namespace OILink
             for (; !monitorDone; )
             {
                 // The sleep and the 500 ms wait together give a scan roughly every 1.5 seconds.
-                Thread.Sleep(1000);
+                // Shutdown interrupts the sleep as well as the wait; the loop then ends.
+                try
+                {
+                    Thread.Sleep(1000);
+                }
+                catch (ThreadInterruptedException)
+                {
+                    continue;
+                }
 
                 // prevent exceptions from propagating into the Runtime host by wrapping in a try catch
                 try

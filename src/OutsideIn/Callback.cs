@@ -1,7 +1,7 @@
 namespace OutsideIn
 {
     using oilinkmessages;
-    using OutsideIn.Options;
+    using global::OutsideIn.Options;
     using System.IO;
     using OILink;
 
@@ -71,7 +71,7 @@ namespace OutsideIn
             /// The margin text is converted when the response is built, so later changes to
             /// marginText are not seen; a null marginText throws here.
             /// </summary>
-            public NewPageResponse(OutsideIn.Options.MarginText marginText)
+            public NewPageResponse(global::OutsideIn.Options.MarginText marginText)
             {
                 MarginTextGPBData = marginText.GetPBData();
             }

@@ -311,6 +311,12 @@ namespace OutsideIn
                 WriteDebugString("In OpenDocument() in DocImpl - OILinkTimeOutException caught");
                 throw new OutsideInException(timeoutEx, OILink.OILinkSccErr.OILINK_EXPORTTIMEOUT);
             }
+            catch (OILink.OILinkErrorCodeException codeEx)
+            {
+                // The engine refused the source (a wrong password, say) and is still running.
+                HandleOILinkError(codeEx);
+                throw new OutsideInException(codeEx);
+            }
             catch (OILink.OILinkException linkEx)
             {
                 // Set before the liveness check so that later Close calls skip sending close
@@ -392,6 +398,8 @@ namespace OutsideIn
                             break;
                     }
                     m_hdoc = null;
+                    // A parent document opens its source again when it is next used.
+                    m_bDirtyFlag |= DocTypeValue.ParentDoc == m_doctype;
                 }
             }
             catch (Exception ex)

@@ -4,7 +4,6 @@ using System.IO;
 using OILink;
 using OutsideIn.Options;
 using oilinkmessages;
-using OILinkDotNet;
 
 namespace OutsideIn
 {
@@ -268,7 +267,7 @@ namespace OutsideIn
                 WriteDebugString(" In Export(bLeaveSourceOpen) - OpenDocument()");
 
                 OpenDocument();
-                if (m_dstFileType == IO_FILETYPE.Unspecified)
+                if (m_dstFileType == IO_FILETYPE.None)
                 {
                     throw new global::OutsideIn.OutsideInException("Output file not specified");
                 }
@@ -508,13 +507,13 @@ namespace OutsideIn
                     {
                         SetOptions(null, OptionScopeValue.Global);
 
-                        if (IO_FILETYPE.Unspecified == m_srcInfo.m_srcFileType)
+                        if (IO_FILETYPE.None == m_srcInfo.m_srcFileType)
                         {
                             throw new global::OutsideIn.OutsideInException("No input document currently specified");
                         }
 
                         // A file id of 0 is passed when no source format is set.
-                        int fileId = m_srcFileId == null ? 0 : m_srcFileId.GetId();
+                        int fileId = m_srcInfo.format == null ? 0 : m_srcInfo.format.GetId();
 
                         switch (m_srcInfo.m_srcFileType)
                         {
@@ -743,7 +742,7 @@ namespace OutsideIn
             }
             if (m_srcInfo.m_Redactions != null)
             {
-                foreach (OutsideIn.Annotations.RedactAnnotation redactHilite in m_srcInfo.m_Redactions)
+                foreach (global::OutsideIn.Annotations.RedactAnnotation redactHilite in m_srcInfo.m_Redactions)
                 {
                     // Character offsets are cast to uint, so a negative offset wraps to a large
                     // value.

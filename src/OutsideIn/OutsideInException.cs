@@ -18,7 +18,11 @@ namespace OutsideIn
 		public OutsideInException() {}
 		public OutsideInException(string err) : base(err) {}
 		public OutsideInException(string err, Exception ex) : base(err, ex) {}
-		public OutsideInException(Exception ex) : base(ex.Message, ex) {}
+		public OutsideInException(Exception ex) : base(ex.Message, ex)
+		{
+			// Wrapping an Outside In error keeps its code.
+			_OIError = (ex as OutsideInException)?._OIError;
+		}
 		
 		internal OutsideInException(OILink.OILinkErrorCodeException OILinkExcept)
 			: base(OILinkExcept.Message, OILinkExcept)

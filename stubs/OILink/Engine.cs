@@ -164,7 +164,7 @@ namespace OILinkStandIn
                     break;
                 case ToNative.Types.Type.Daopennextdocument:
                     DAOpenNextDocument n = r.DaOpenNextDocument;
-                    Get<Export>(n.Handle).Doc = Identify(ReadSource(n.IoId, n.IoType), n.FiId);
+                    Get<Export>(n.Handle).Current = Open(ReadSource(n.IoId, n.IoType), n.FiId);
                     SendOk();
                     break;
                 case ToNative.Types.Type.Exrunexport:
@@ -189,6 +189,17 @@ namespace OILinkStandIn
                         Type = ToClient.Types.Type.Excountpagesresponse,
                         ExCountPagesResponse = new EXCountPagesResponse { DwPageCount = PageCount(Get<Doc>(r.ExCountPages.Handle), r.ExCountPages.Format) },
                     });
+                    break;
+                case ToNative.Types.Type.Exaddkeyvaluepairs:
+                    foreach (StringKeyValuePair pair in r.ExAddKeyValuePairs.StringPairs)
+                    {
+                        Get<Export>(r.ExAddKeyValuePairs.Handle).Pairs[pair.Key] = pair.Value;
+                    }
+                    SendOk();
+                    break;
+                case ToNative.Types.Type.Sethilites:
+                    Get<Export>(r.Hilites.Handle).Hilites.AddRange(r.Hilites.HiliteList);
+                    SendOk();
                     break;
                 default:
                     throw new EngineException(OILinkSccErr.NOTSUPPORTED, r.Type + " is not supported by the stand-in");

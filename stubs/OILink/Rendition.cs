@@ -6,10 +6,16 @@
 // 8-bit text (FI_ANSI8). Anything else is FI_UNKNOWN. A format id given when the document is
 // opened is taken as it is.
 //
-// An export writes a plain rendition: a first line that names the output format, header lines,
-// then the source's text (HTML tags and RTF control words stripped) page by page. Pages are split
-// at form feeds; paged formats (PDF, PDF/A, TIFF, PNG, JPEG) keep them apart with form feeds and
-// count them, flow formats (text, HTML, ...) are one page.
+// An export writes a plain rendition: a first line that names the output format, header lines
+// (the memory limit, and the default font, short date format, grid wrap and Notes ID options when
+// they are set), a blank line, then the source's text (HTML tags and RTF control words stripped)
+// page by page. Pages are split at form feeds; paged formats (PDF, PDF/A, TIFF, PNG, JPEG) keep
+// them apart with form feeds and count them, flow formats (text, HTML, ...) are one page. A merge
+// appends each further source. An HTML output with a template (option 3) is the template with
+// "[[content]]" replaced by the rendition.
+//
+// A protected document is one whose first line is "Protected-By: <password>": it opens only when
+// the global passwords option holds that password, and the line is not part of its text.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -20,20 +26,28 @@ using oilinkmessages;
 
 namespace OILinkStandIn
 {
-    /// <summary>An open document: its bytes and what it was identified as.</summary>
+    /// <summary>An open document: its bytes, what it was identified as, and its options.</summary>
     class Doc
     {
         public byte[] Data;
         public int FileId;
         public int RawId;
+        public readonly Dictionary<int, DASetOption> Options = new Dictionary<int, DASetOption>();
     }
 
-    /// <summary>An open export: the document being exported, the output format and its sink.</summary>
+    /// <summary>
+    /// An open export: the document it was opened on (whose options apply), the document a merge
+    /// has moved on to, the output format and its sink.
+    /// </summary>
     class Export
     {
         public Doc Doc;
+        public Doc Current;
         public int Format;
         public Sink Sink;
+        public readonly Dictionary<int, DASetOption> Options = new Dictionary<int, DASetOption>();
+        public readonly Dictionary<string, string> Pairs = new Dictionary<string, string>();
+        public readonly List<Hilite> Hilites = new List<Hilite>();
     }
 
     static partial class Engine
@@ -55,12 +69,46 @@ namespace OILinkStandIn
         const int FI_ANSI8 = 4005;
         const int FI_UTF8 = 4025;
 
+        // The engine's option ids, as the library sends them.
+        const int OPTION_TEMPLATE = 3;
+        const int OPTION_EXTENDEDFI = 10;
+        const int OPTION_PASSWORDS = 11;
+        const int OPTION_NOTESID = 12;
+        const int OPTION_DATEORDER = 20;
+        const int OPTION_DEFAULTPRINTFONT = 30;
+        const int OPTION_GRIDWRAP = 31;
+        const int OPTION_GRIDROWS = 32;
+        const int OPTION_GRIDCOLS = 33;
+        const int OPTION_GRIDADVANCE = 34;
+        const int OPTION_TIFFOPTIONS = 35;
+        const int OPTION_PAGEINFO = 1001;
+
+        /// <summary>The first line of a protected document names its password after this.</summary>
+        const string ProtectedBy = "Protected-By: ";
+
+        static readonly Dictionary<int, DASetOption> s_global = new Dictionary<int, DASetOption>();
         static readonly int[] PagedFormats = { FI_PDF, FI_PDFA, FI_PDFA_2, FI_TIFF, FI_PNG, FI_JPEGFIF };
 
-        /// <summary>Opens a document; the low 16 bits of the open flags may name its format.</summary>
+        /// <summary>
+        /// Opens a document. The low 16 bits of the open flags may name its format; the global
+        /// extended-identification option applies; a protected document needs its password among
+        /// the global passwords.
+        /// </summary>
         static Doc Open(byte[] data, int openFlags)
         {
-            return Identify(data, openFlags & 0xFFFF);
+            DASetOption extended;
+            Doc doc = Identify(data, openFlags & 0xFFFF, s_global.TryGetValue(OPTION_EXTENDEDFI, out extended) && extended.BoolData);
+            Match protection = Regex.Match(Encoding.UTF8.GetString(data), "^" + ProtectedBy + "(.*)\r?\n");
+            if (protection.Success)
+            {
+                DASetOption passwords;
+                if (!s_global.TryGetValue(OPTION_PASSWORDS, out passwords) || !passwords.StringList.Strings.Contains(protection.Groups[1].Value))
+                {
+                    throw new EngineException(OILink.OILinkSccErr.BADPASSWORD, "the document is protected");
+                }
+                doc.Data = data.Skip(protection.Length).ToArray();
+            }
+            return doc;
         }
 
         static Doc Identify(byte[] data, int format, bool extended = false)
@@ -153,13 +201,22 @@ namespace OILinkStandIn
             return Paged(format) ? Text(doc).Split('\f').Length : 1;
         }
 
+        /// <summary>
+        /// Keeps an option on the handle it was set on: 0 for global options, a document or an
+        /// export.
+        /// </summary>
         static void SetOption(DASetOption option)
         {
+            Dictionary<int, DASetOption> options = option.Handle == 0 ? s_global
+                : s_handles.ContainsKey(option.Handle) && s_handles[option.Handle] is Export ? Get<Export>(option.Handle).Options
+                : Get<Doc>(option.Handle).Options;
+            options[option.Id] = option;
         }
 
         /// <summary>
         /// Renders the export's current document into the sink, after what earlier runs of a merge
-        /// wrote there.
+        /// wrote there. The first run writes the header: the output format and the options that
+        /// shape the rendition.
         /// </summary>
         static EXRunExportResponse RunExport(Export export)
         {
@@ -167,18 +224,53 @@ namespace OILinkStandIn
             bool paged = Paged(export.Format);
             if (export.Sink.Position == 0)
             {
-                output.Append("Format: ").Append(export.Format).Append('\n');
+                output.Append("Format: ").Append(OutsideIn.FileFormat.ForId(export.Format)).Append('\n');
                 output.Append("Memory limit: ").Append(s_memLimit).Append('\n');
+                Header(output, export.Doc.Options);
                 output.Append('\n');
             }
             else
             {
                 output.Append(paged ? "\f" : "\n");
             }
-            string[] pages = Text(export.Doc).Split('\f');
+            string[] pages = Text(export.Current ?? export.Doc).Split('\f');
             output.Append(string.Join(paged ? "\f" : "\n", pages));
-            Write(export.Sink, Encoding.UTF8.GetBytes(output.ToString()));
+            string rendition = output.ToString();
+            DASetOption template;
+            if (OutsideIn.FileFormat.ForId(export.Format).GetDescription().Contains("HTML") && export.Options.TryGetValue(OPTION_TEMPLATE, out template))
+            {
+                rendition = Encoding.UTF8.GetString(ReadSource(template.IoId, IOType.Iofile)).Replace("[[content]]", rendition);
+            }
+            Write(export.Sink, Encoding.UTF8.GetBytes(rendition));
             return new EXRunExportResponse { BStatusInfoAvailable = true, DwPageCount = paged ? pages.Length : 1 };
+        }
+
+        /// <summary>A header line for each option that shapes the rendition.</summary>
+        static void Header(StringBuilder output, Dictionary<int, DASetOption> options)
+        {
+            DASetOption o;
+            if (s_global.TryGetValue(OPTION_NOTESID, out o) && o.StringData.Length > 0)
+            {
+                output.Append("Notes ID: ").Append(o.StringData).Append('\n');
+            }
+            if (options.TryGetValue(OPTION_DEFAULTPRINTFONT, out o))
+            {
+                output.Append("Default font: ").Append(o.DefaultPrintFont.SzFace).Append(", height ").Append(o.DefaultPrintFont.WHeight).Append('\n');
+            }
+            if (options.TryGetValue(OPTION_DATEORDER, out o))
+            {
+                DASetOption.Types.DateOrderOptions d = o.DateOrderOption;
+                output.Append("Short date format: ").Append(new[] { "MDY", "DMY", "YMD" }[d.SOrder]).Append(", digits ")
+                    .Append(d.SDayDigits).Append(d.SMonthDigits).Append(d.SYearDigits).Append(", separator ").Append((char)d.CDateSep).Append('\n');
+            }
+            foreach (int id in new[] { OPTION_GRIDWRAP, OPTION_GRIDROWS, OPTION_GRIDCOLS, OPTION_GRIDADVANCE })
+            {
+                if (options.TryGetValue(id, out o))
+                {
+                    output.Append(id == OPTION_GRIDWRAP ? "Grid wrap: " + o.BoolData : id == OPTION_GRIDROWS ? "Grid rows: " + o.DwordData
+                        : id == OPTION_GRIDCOLS ? "Grid columns: " + o.DwordData : "Grid advance: " + (o.DwordData == 0 ? "across" : "down")).Append('\n');
+                }
+            }
         }
     }
 }

@@ -1,4 +1,5 @@
 using System;
+using System.Diagnostics;
 using System.IO;
 using Xunit;
 
@@ -9,12 +10,12 @@ using Xunit;
 namespace OutsideIn.Tests
 {
     /// <summary>
-    /// Configures the library once against the engine stand-in that the build puts in an oi folder
-    /// beside the tests, and makes the files the tests work on.
+    /// Configures the library once, as a caller on Linux does, against the engine stand-in that the
+    /// build puts in an engine folder beside the tests, and makes the files the tests work on.
     /// </summary>
     static class TestEngine
     {
-        public static readonly DirectoryInfo Location = new DirectoryInfo(Path.Combine(AppContext.BaseDirectory, "oi"));
+        public static readonly DirectoryInfo Location = new DirectoryInfo(Path.Combine(AppContext.BaseDirectory, "engine"));
 
         static bool s_configured;
 
@@ -22,9 +23,8 @@ namespace OutsideIn.Tests
         {
             if (!s_configured)
             {
-                OILink.OILink.SetUseSharedMemory(false);
-                OILink.OILinkStatus status = OILink.OILink.init(Location, null);
-                Assert.True(status.isAvailable(), status.getProblem());
+                OutsideIn.IPCMethodToUse = OutsideIn.IPCMethodChoices.StandardIO;
+                OutsideIn.SetConfiguration(new OutsideInConfig { InstallLocation = Location });
                 s_configured = true;
             }
         }
@@ -40,6 +40,24 @@ namespace OutsideIn.Tests
             string path = Path.Combine(folder.FullName, name);
             File.WriteAllText(path, content);
             return new FileInfo(path);
+        }
+
+        public static string Read(DirectoryInfo folder, string name)
+        {
+            return File.ReadAllText(Path.Combine(folder.FullName, name));
+        }
+
+        /// <summary>Whether the process has ended, waiting a little for it.</summary>
+        public static bool Ended(int processId)
+        {
+            try
+            {
+                return Process.GetProcessById(processId).WaitForExit(5000);
+            }
+            catch (ArgumentException)
+            {
+                return true;
+            }
         }
     }
 }
