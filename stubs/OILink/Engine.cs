@@ -202,7 +202,8 @@ namespace OILinkStandIn
                     SendOk();
                     break;
                 default:
-                    throw new EngineException(OILinkSccErr.NOTSUPPORTED, r.Type + " is not supported by the stand-in");
+                    HandlePart(r);
+                    break;
             }
         }
 
@@ -232,7 +233,7 @@ namespace OILinkStandIn
             Export export = Get<Export>(handle);
             if (export.Sink.Opened)
             {
-                Ask(new ToClient { Type = ToClient.Types.Type.Iodataeof, IoDataEof = new IODataEof { IoId = export.Sink.IoId } }, ToNative.Types.Type.Acknowledge);
+                EndOfData(export.Sink);
             }
             Close(handle);
         }
@@ -314,6 +315,19 @@ namespace OILinkStandIn
                 }, ToNative.Types.Type.Acknowledge, raw);
                 sink.Position += count;
             }
+        }
+
+        static void EndOfData(Sink sink)
+        {
+            Ask(new ToClient { Type = ToClient.Types.Type.Iodataeof, IoDataEof = new IODataEof { IoId = sink.IoId } }, ToNative.Types.Type.Acknowledge);
+        }
+
+        /// <summary>Writes all of data to a client-side sink and ends it.</summary>
+        static void WriteAll(int ioId, byte[] data)
+        {
+            Sink sink = new Sink { IoId = ioId };
+            Write(sink, data);
+            EndOfData(sink);
         }
 
         /// <summary>Sends a callback and reads the client's reply, which must be of the given type.</summary>

@@ -14,6 +14,9 @@
 // appends each further source. An HTML output with a template (option 3) is the template with
 // "[[content]]" replaced by the rendition.
 //
+// A ZIP's rendition lists its members, a mail's its headers, text parts and attachments (see
+// Parts.cs); an archive's export counts its members as sub-documents.
+//
 // A protected document is one whose first line is "Protected-By: <password>": it opens only when
 // the global passwords option holds that password, and the line is not part of its text.
 using System;
@@ -32,6 +35,10 @@ namespace OILinkStandIn
         public byte[] Data;
         public int FileId;
         public int RawId;
+        /// <summary>Opened for archive access only, which allows records to be addressed by flags.</summary>
+        public bool ArchiveOnly;
+        /// <summary>The ZIP member or attachment that this document was opened from as an object.</summary>
+        public Part Object;
         public readonly Dictionary<int, DASetOption> Options = new Dictionary<int, DASetOption>();
     }
 
@@ -108,6 +115,7 @@ namespace OILinkStandIn
                 }
                 doc.Data = data.Skip(protection.Length).ToArray();
             }
+            doc.ArchiveOnly = ((uint)openFlags & OPENDOCUMENT_ARCHIVEONLY) != 0;
             return doc;
         }
 
@@ -182,8 +190,11 @@ namespace OILinkStandIn
                 case FI_RTF:
                     text = Regex.Replace(text, @"\\[a-z]+-?\d* ?|[{}]", "");
                     return text.Replace("\r", "").Replace("\n", "");
-                case FI_PNG:
                 case FI_ZIP:
+                    return string.Join("\n", Records(doc).Select(p => p.Name));
+                case FI_MIME:
+                    return MailText(doc);
+                case FI_PNG:
                 case FI_UNKNOWN:
                     return "";
                 default:
@@ -233,7 +244,8 @@ namespace OILinkStandIn
             {
                 output.Append(paged ? "\f" : "\n");
             }
-            string[] pages = Text(export.Current ?? export.Doc).Split('\f');
+            Doc doc = export.Current ?? export.Doc;
+            string[] pages = Text(doc).Split('\f');
             output.Append(string.Join(paged ? "\f" : "\n", pages));
             string rendition = output.ToString();
             DASetOption template;
@@ -242,7 +254,16 @@ namespace OILinkStandIn
                 rendition = Encoding.UTF8.GetString(ReadSource(template.IoId, IOType.Iofile)).Replace("[[content]]", rendition);
             }
             Write(export.Sink, Encoding.UTF8.GetBytes(rendition));
-            return new EXRunExportResponse { BStatusInfoAvailable = true, DwPageCount = paged ? pages.Length : 1 };
+            EXRunExportResponse status = new EXRunExportResponse { BStatusInfoAvailable = true, DwPageCount = paged ? pages.Length : 1 };
+            if (doc.FileId == FI_ZIP)
+            {
+                // An archive's members are its sub-documents: those that can be read succeed.
+                List<Part> members = Records(doc).Where(p => !p.IsDirectory).ToList();
+                status.BSubDocCountsAvailable = true;
+                status.DwSucceededSubDocs = members.Count(p => p.Data != null);
+                status.DwFailedSubDocs = members.Count(p => p.Data == null);
+            }
+            return status;
         }
 
         /// <summary>A header line for each option that shapes the rendition.</summary>
