@@ -1801,7 +1801,7 @@ namespace OILink
 
         /// <summary>
         /// StartACC and EndACC are passed on unchanged; their unit and whether the range includes
-        /// the end are decided by the helper.
+        /// the end are decided by the helper. A null label is sent as no label.
         /// </summary>
         public void EXRedactText(OIHandle handle, uint StartACC, uint EndACC, String Label)
         {
@@ -1818,7 +1818,7 @@ namespace OILink
             d.Handle = handle.handle;
             d.StartACC = StartACC;
             d.EndACC = EndACC;
-            d.Label = Label;
+            d.Label = Label ?? "";
 
             msg.ExRedactText = d;
             this.sendPBMessage(msg);

@@ -201,6 +201,23 @@ namespace OILinkStandIn
                     Get<Export>(r.Hilites.Handle).Hilites.AddRange(r.Hilites.HiliteList);
                     SendOk();
                     break;
+                case ToNative.Types.Type.Exapplyhilites:
+                    ApplyJson(Get<Export>(r.ExApplyHilites.Handle), r.ExApplyHilites.Json);
+                    SendOk();
+                    break;
+                case ToNative.Types.Type.Exredacttext:
+                    Get<Export>(r.ExRedactText.Handle).Redactions.Add(r.ExRedactText);
+                    SendOk();
+                    break;
+                case ToNative.Types.Type.Sethilitestampimages:
+                    Doc stamped = Get<Doc>(r.HiliteStampImages.Handle);
+                    foreach (HiliteStampImage image in r.HiliteStampImages.ImageList)
+                    {
+                        stamped.StampImages[image.StampName] = image.Type == HiliteStampImage.Types.HiliteStampImageType.Url
+                            ? image.Url : ReadSource(image.IoId, IOType.Iofile).Length + " bytes";
+                    }
+                    SendOk();
+                    break;
                 default:
                     HandlePart(r);
                     break;
@@ -269,7 +286,7 @@ namespace OILinkStandIn
         /// <summary>
         /// All of a client-side source: its size, then its bytes in chunks. A memory map is read the
         /// same way after its size is asked for, since named maps can't be shared here. A stream that
-        /// can't tell its size is read until it gives no more.
+        /// can't tell its size is read until it gives no more, and is spooled into a temporary file.
         /// </summary>
         static byte[] ReadSource(int ioId, IOType ioType)
         {
@@ -277,6 +294,31 @@ namespace OILinkStandIn
             long size = ioType == IOType.IomemMap
                 ? Ask(new ToClient { Type = ToClient.Types.Type.Iogetmemmapfileinfo, JustIoId = id }, ToNative.Types.Type.Iogetmemmapfileresponse).IoGetMemMapFileResponse.Size
                 : Ask(new ToClient { Type = ToClient.Types.Type.Iogetfilesize, JustIoId = id }, ToNative.Types.Type.Iogetfilesizeresponse).IoGetFileSizeResponse.Size;
+            byte[] bytes = ReadAll(ioId, size);
+            return ioType == IOType.Iostream ? Spool(bytes) : bytes;
+        }
+
+        /// <summary>
+        /// Spools a stream source into a temporary file: the client's, when it gives one, else the
+        /// stand-in's own.
+        /// </summary>
+        static byte[] Spool(byte[] data)
+        {
+            CreateNewTempFileResponse temp = Ask(new ToClient { Type = ToClient.Types.Type.Createnewtempfilecallback }, ToNative.Types.Type.Createnewtempfileresponse).CreateNewTempFileResponse;
+            if (temp.WasHandled)
+            {
+                Write(new Sink { IoId = temp.IoId }, data);
+                return ReadAll(temp.IoId, data.Length);
+            }
+            string path = Path.GetTempFileName();
+            File.WriteAllBytes(path, data);
+            data = File.ReadAllBytes(path);
+            File.Delete(path);
+            return data;
+        }
+
+        static byte[] ReadAll(int ioId, long size)
+        {
             MemoryStream data = new MemoryStream();
             while (size < 0 || data.Length < size)
             {

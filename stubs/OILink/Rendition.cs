@@ -15,12 +15,23 @@
 // "[[content]]" replaced by the rendition.
 //
 // A ZIP's rendition lists its members, a mail's its headers, text parts and attachments (see
-// Parts.cs); an archive's export counts its members as sub-documents.
+// Parts.cs); an archive's export counts its members as sub-documents. Annotations: see Marks.cs.
+//
+// Callbacks: each page of a paged output asks for its margin text (NEWPAGECALLBACK), written on
+// the page's first (top) and last (bottom) lines. An image output other than multi-page TIFF (PNG,
+// JPEG, TIFF) keeps page 1; each further page goes to a new file, header included
+// (CREATENEWFILECALLBACK, then NEWFILEINFOCALLBACK), named <output name>_<page><extension> beside
+// the output when the client leaves it to the engine. An HTML source's <link href> and <img src>
+// files are asked for (OPENFILECALLBACK, type INPUT) and their text takes the tag's place. A
+// stream source is spooled into a temporary file (CREATENEWTEMPFILECALLBACK). With page
+// information asked for (option 1001), each page is reported (PAGEINFOCALLBACK): hidden when it
+// starts with "[hidden]", its lines that start with "Notes:" as its slide notes.
 //
 // A protected document is one whose first line is "Protected-By: <password>": it opens only when
 // the global passwords option holds that password, and the line is not part of its text.
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Net;
 using System.Text;
@@ -40,6 +51,8 @@ namespace OILinkStandIn
         /// <summary>The ZIP member or attachment that this document was opened from as an object.</summary>
         public Part Object;
         public readonly Dictionary<int, DASetOption> Options = new Dictionary<int, DASetOption>();
+        /// <summary>Stamp images by name: a URL, or the size of the image read.</summary>
+        public readonly Dictionary<string, string> StampImages = new Dictionary<string, string>();
     }
 
     /// <summary>
@@ -54,7 +67,9 @@ namespace OILinkStandIn
         public Sink Sink;
         public readonly Dictionary<int, DASetOption> Options = new Dictionary<int, DASetOption>();
         public readonly Dictionary<string, string> Pairs = new Dictionary<string, string>();
+        /// <summary>The annotations of the run to come; each run takes its own.</summary>
         public readonly List<Hilite> Hilites = new List<Hilite>();
+        public readonly List<EXRedactText> Redactions = new List<EXRedactText>();
     }
 
     static partial class Engine
@@ -89,6 +104,7 @@ namespace OILinkStandIn
         const int OPTION_GRIDADVANCE = 34;
         const int OPTION_TIFFOPTIONS = 35;
         const int OPTION_PAGEINFO = 1001;
+        const long TIFFFLAGS_MULTIPAGE = 1;
 
         /// <summary>The first line of a protected document names its password after this.</summary>
         const string ProtectedBy = "Protected-By: ";
@@ -177,8 +193,11 @@ namespace OILinkStandIn
             }
         }
 
-        /// <summary>The document's text, as its format holds it.</summary>
-        static string Text(Doc doc)
+        /// <summary>
+        /// The document's text, as its format holds it. With links, each file that an HTML document
+        /// links to is asked of the client and its text taken in place of the link.
+        /// </summary>
+        static string Text(Doc doc, bool links = false)
         {
             string text = doc.RawId == FI_UTF8 || doc.RawId == FI_ASCII || IsUtf8(doc.Data)
                 ? Encoding.UTF8.GetString(doc.Data)
@@ -186,6 +205,10 @@ namespace OILinkStandIn
             switch (doc.FileId)
             {
                 case FI_HTML:
+                    if (links)
+                    {
+                        text = Regex.Replace(text, "<(?:link|img)\\b[^>]*?(?:href|src)=\"([^\"]*)\"[^>]*>", m => Linked(m.Groups[1].Value), RegexOptions.IgnoreCase);
+                    }
                     return WebUtility.HtmlDecode(Regex.Replace(text, "<[^>]*>", ""));
                 case FI_RTF:
                     text = Regex.Replace(text, @"\\[a-z]+-?\d* ?|[{}]", "");
@@ -226,35 +249,37 @@ namespace OILinkStandIn
 
         /// <summary>
         /// Renders the export's current document into the sink, after what earlier runs of a merge
-        /// wrote there. The first run writes the header: the output format and the options that
-        /// shape the rendition.
+        /// wrote there. The first run writes the header.
         /// </summary>
         static EXRunExportResponse RunExport(Export export)
         {
-            StringBuilder output = new StringBuilder();
-            bool paged = Paged(export.Format);
-            if (export.Sink.Position == 0)
-            {
-                output.Append("Format: ").Append(OutsideIn.FileFormat.ForId(export.Format)).Append('\n');
-                output.Append("Memory limit: ").Append(s_memLimit).Append('\n');
-                Header(output, export.Doc.Options);
-                output.Append('\n');
-            }
-            else
-            {
-                output.Append(paged ? "\f" : "\n");
-            }
             Doc doc = export.Current ?? export.Doc;
-            string[] pages = Text(doc).Split('\f');
-            output.Append(string.Join(paged ? "\f" : "\n", pages));
-            string rendition = output.ToString();
+            EXRunExportResponse status = new EXRunExportResponse { BStatusInfoAvailable = true };
+            string[] pages = Annotate(export, Text(doc, true), status).Split('\f');
+            PageInfo(pages);
+            bool paged = Paged(export.Format);
+            for (int i = 0; paged && i < pages.Length; i++)
+            {
+                pages[i] = WithMargins(i + 1, pages[i]);
+            }
+            StringBuilder header = new StringBuilder();
+            Header(header, export);
+            // An image format other than multi-page TIFF holds one page a file.
+            DASetOption tiff;
+            int kept = (export.Format == FI_PNG || export.Format == FI_JPEGFIF || export.Format == FI_TIFF
+                && !(export.Doc.Options.TryGetValue(OPTION_TIFFOPTIONS, out tiff) && (tiff.TiffOptions.DwTIFFFlags & TIFFFLAGS_MULTIPAGE) != 0)) ? 1 : pages.Length;
+            string rendition = (export.Sink.Position == 0 ? header.ToString() : paged ? "\f" : "\n") + string.Join(paged ? "\f" : "\n", pages.Take(kept));
             DASetOption template;
             if (OutsideIn.FileFormat.ForId(export.Format).GetDescription().Contains("HTML") && export.Options.TryGetValue(OPTION_TEMPLATE, out template))
             {
                 rendition = Encoding.UTF8.GetString(ReadSource(template.IoId, IOType.Iofile)).Replace("[[content]]", rendition);
             }
             Write(export.Sink, Encoding.UTF8.GetBytes(rendition));
-            EXRunExportResponse status = new EXRunExportResponse { BStatusInfoAvailable = true, DwPageCount = paged ? pages.Length : 1 };
+            for (int i = kept; i < pages.Length; i++)
+            {
+                NewFile(export, i + 1, header + pages[i]);
+            }
+            status.DwPageCount = paged ? pages.Length : 1;
             if (doc.FileId == FI_ZIP)
             {
                 // An archive's members are its sub-documents: those that can be read succeed.
@@ -263,12 +288,103 @@ namespace OILinkStandIn
                 status.DwSucceededSubDocs = members.Count(p => p.Data != null);
                 status.DwFailedSubDocs = members.Count(p => p.Data == null);
             }
+            export.Hilites.Clear();
+            export.Redactions.Clear();
             return status;
         }
 
-        /// <summary>A header line for each option that shapes the rendition.</summary>
-        static void Header(StringBuilder output, Dictionary<int, DASetOption> options)
+        /// <summary>
+        /// With page information asked for (option 1001: 1 visibility, 2 slide notes), tells the
+        /// client of each page: hidden when it starts with "[hidden]", and its lines that start with
+        /// "Notes:" as its slide notes.
+        /// </summary>
+        static void PageInfo(string[] pages)
         {
+            DASetOption wanted;
+            if (!s_global.TryGetValue(OPTION_PAGEINFO, out wanted) || wanted.DwordData == 0)
+            {
+                return;
+            }
+            for (int i = 0; i < pages.Length; i++)
+            {
+                string notes = string.Join("\n", pages[i].Split('\n').Where(l => l.StartsWith("Notes:")).Select(l => l.Substring(6).Trim()));
+                Send(new ToClient
+                {
+                    Type = ToClient.Types.Type.Pageinfocallback,
+                    PageInfoCallback = new PageInfoCallback
+                    {
+                        DwPageNumber = i + 1,
+                        BHidden = (wanted.DwordData & 1) != 0 && pages[i].StartsWith("[hidden]"),
+                        Slidenotes = (wanted.DwordData & 2) != 0 ? notes : "",
+                    },
+                });
+            }
+        }
+
+        /// <summary>Asks the client for a page's margin text: top lines before the page, bottom lines after.</summary>
+        static string WithMargins(int page, string text)
+        {
+            MarginText margins = Ask(new ToClient { Type = ToClient.Types.Type.Newpagecallback, NewPageCallback = new NewPageCallback { DwPageNumber = page } },
+                ToNative.Types.Type.Newpagecallbackresponse).NewPageCallbackResponse;
+            IEnumerable<MarginTextItem> items = margins.Margintexts.OrderBy(m => m.Location).ThenBy(m => m.Linenum);
+            string top = string.Concat(items.Where(m => m.Location <= 3).Select(m => m.Text + "\n"));
+            string bottom = string.Concat(items.Where(m => m.Location > 3).Select(m => "\n" + m.Text));
+            return top + text + bottom;
+        }
+
+        /// <summary>
+        /// Writes a page of its own to a new file: where the client's CreateNewFile answer says, or
+        /// beside the main output when it leaves that to the engine; then tells the client of it.
+        /// </summary>
+        static void NewFile(Export export, int page, string content)
+        {
+            IOGetFileInfoResponse main = Ask(new ToClient { Type = ToClient.Types.Type.Iogetfileinfo, JustIoId = new JustIoId { IoId = export.Sink.IoId } },
+                ToNative.Types.Type.Iogetfileinforesponse).IoGetFileInfoResponse;
+            string name = main.ContainsName ? Path.GetFileNameWithoutExtension(main.Name) + "_" + page + Path.GetExtension(main.Name) : "page" + page;
+            CreateNewFileResponse answer = Ask(new ToClient
+            {
+                Type = ToClient.Types.Type.Createnewfilecallback,
+                CreateNewFileCallback = new CreateNewFileCallback { ParentOutputId = export.Format, OutputId = export.Format, Association = Association.Sibling, Path = name },
+            }, ToNative.Types.Type.Createnewfileresponse).CreateNewFileResponse;
+            byte[] bytes = Encoding.UTF8.GetBytes(content);
+            string path = name;
+            if (answer.UseDefaults)
+            {
+                path = Path.Combine(main.ContainsPath ? Path.GetDirectoryName(main.Path) : Path.GetTempPath(), name);
+                File.WriteAllBytes(path, bytes);
+            }
+            else
+            {
+                WriteAll(answer.IoId, bytes);
+            }
+            Ask(new ToClient
+            {
+                Type = ToClient.Types.Type.Newfileinfocallback,
+                NewFileInfoCallback = new NewFileInfoCallback { ParentOutputId = export.Format, OutputId = export.Format, Association = Association.Sibling, Path = path, Url = answer.Url },
+            }, ToNative.Types.Type.Acknowledge);
+        }
+
+        /// <summary>The text of a file that an HTML source links to, as the client opens it.</summary>
+        static string Linked(string name)
+        {
+            OpenFileResponse answer = Ask(new ToClient
+            {
+                Type = ToClient.Types.Type.Openfilecallback,
+                OpenFileCallback = new OpenFileCallback { FileType = OpenFileCallback.Types.FileType.Input, FileName = name },
+            }, ToNative.Types.Type.Openfileresponse).OpenFileResponse;
+            return answer.WasHandled ? Text(Identify(ReadSource(answer.IoId, IOType.Iofile), 0)) : "";
+        }
+
+        /// <summary>
+        /// The rendition's header: the output format, the memory limit, a line for each option
+        /// that shapes the rendition, the key/value pairs and the annotations listed, then a blank
+        /// line.
+        /// </summary>
+        static void Header(StringBuilder output, Export export)
+        {
+            output.Append("Format: ").Append(OutsideIn.FileFormat.ForId(export.Format)).Append('\n');
+            output.Append("Memory limit: ").Append(s_memLimit).Append('\n');
+            Dictionary<int, DASetOption> options = export.Doc.Options;
             DASetOption o;
             if (s_global.TryGetValue(OPTION_NOTESID, out o) && o.StringData.Length > 0)
             {
@@ -292,6 +408,12 @@ namespace OILinkStandIn
                         : id == OPTION_GRIDCOLS ? "Grid columns: " + o.DwordData : "Grid advance: " + (o.DwordData == 0 ? "across" : "down")).Append('\n');
                 }
             }
+            foreach (KeyValuePair<string, string> pair in export.Pairs)
+            {
+                output.Append(pair.Key).Append(": ").Append(pair.Value).Append('\n');
+            }
+            MarksHeader(output, export);
+            output.Append('\n');
         }
     }
 }
