@@ -1856,8 +1856,8 @@ namespace OILink
 
         public override String ToString()
         {
-            // Throws NullReferenceException once the process has ended and the handle was cleared.
-            return "OILink " + this.m_nativeProcess.Id;
+            // The id the engine reported, which stays readable after the process has ended.
+            return "OILink " + m_nativeProcessId;
         }
 
         /// <summary>

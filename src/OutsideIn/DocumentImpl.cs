@@ -154,6 +154,8 @@ namespace OutsideIn
                     m_bDirtyFlag = true;
                 }
                 m_hdoc = null;
+                // A replaced worker is not the one that was interrupted.
+                m_ProcessInterrupted = false;
                 // A pooled worker returned by an earlier Close is preferred; a new process starts
                 // only when the monitor has none for this authentication.
                 m_lnk = (OILink.OILink)OILink.OILinkMonitor.getProcessOwner(_UserAuthentication);

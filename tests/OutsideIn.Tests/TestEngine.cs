@@ -17,14 +17,25 @@ namespace OutsideIn.Tests
     {
         public static readonly DirectoryInfo Location = new DirectoryInfo(Path.Combine(AppContext.BaseDirectory, "engine"));
 
+        /// <summary>How long a pooled worker waits for its next owner, in milliseconds.</summary>
+        public const uint IdleWorkerTimeout = 2000;
+
         static bool s_configured;
+
+        /// <summary>Holds every test's files; removed when the tests end.</summary>
+        static readonly DirectoryInfo s_root = Directory.CreateTempSubdirectory("outsidein-tests-");
+
+        static TestEngine()
+        {
+            AppDomain.CurrentDomain.ProcessExit += (sender, e) => s_root.Delete(true);
+        }
 
         public static void Configure()
         {
             if (!s_configured)
             {
                 OutsideIn.IPCMethodToUse = OutsideIn.IPCMethodChoices.StandardIO;
-                OutsideIn.SetConfiguration(new OutsideInConfig { InstallLocation = Location });
+                OutsideIn.SetConfiguration(new OutsideInConfig { InstallLocation = Location, IdleWorkerTimeout = IdleWorkerTimeout });
                 s_configured = true;
             }
         }
@@ -32,7 +43,7 @@ namespace OutsideIn.Tests
         /// <summary>A new empty folder for one test's files.</summary>
         public static DirectoryInfo NewFolder()
         {
-            return Directory.CreateTempSubdirectory("outsidein-tests-");
+            return s_root.CreateSubdirectory(Guid.NewGuid().ToString("N"));
         }
 
         public static FileInfo Write(DirectoryInfo folder, string name, string content)
@@ -47,12 +58,12 @@ namespace OutsideIn.Tests
             return File.ReadAllText(Path.Combine(folder.FullName, name));
         }
 
-        /// <summary>Whether the process has ended, waiting a little for it.</summary>
-        public static bool Ended(int processId)
+        /// <summary>Whether the process has ended, waiting up to the given time for it.</summary>
+        public static bool Ended(int processId, int milliseconds = 5000)
         {
             try
             {
-                return Process.GetProcessById(processId).WaitForExit(5000);
+                return Process.GetProcessById(processId).WaitForExit(milliseconds);
             }
             catch (ArgumentException)
             {

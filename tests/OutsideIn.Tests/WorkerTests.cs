@@ -1,0 +1,145 @@
+using System.Diagnostics;
+using System.IO;
+using System.Text;
+using Xunit;
+
+namespace OutsideIn.Tests
+{
+    /// <summary>Pooled, recycled, idle and dead worker processes, and engine errors.</summary>
+    public class WorkerTests
+    {
+        readonly DirectoryInfo m_folder = TestEngine.NewFolder();
+
+        public WorkerTests()
+        {
+            TestEngine.Configure();
+            // Setting the limit ends the pooled workers that earlier tests left.
+            OutsideIn.ProcessMemoryLimitInMBs = 1024;
+        }
+
+        Exporter NewExporter(string text)
+        {
+            Exporter exporter = OutsideIn.NewLocalExporter();
+            exporter.SetSourceFile(TestEngine.Write(m_folder, "in.txt", text));
+            exporter.SetDestinationFile(Path.Combine(m_folder.FullName, "out.txt")).SetDestinationFormat(FileFormat.FI_TEXT);
+            return exporter;
+        }
+
+        [Fact]
+        public void AClosedExportersWorkerServesTheNextExporter()
+        {
+            int first;
+            using (Exporter exporter = NewExporter("one"))
+            {
+                exporter.Export();
+                first = exporter.GetNativeProcessId();
+            }
+            using (Exporter exporter = NewExporter("two"))
+            {
+                exporter.Export();
+                Assert.Equal(first, exporter.GetNativeProcessId());
+            }
+        }
+
+        [Fact]
+        public void AParentRecyclesItsWorkerAfter200OperationsButASubDocumentNever()
+        {
+            string zip = Path.Combine(m_folder.FullName, "a.zip");
+            using (System.IO.Compression.ZipArchive archive = System.IO.Compression.ZipFile.Open(zip, System.IO.Compression.ZipArchiveMode.Create))
+            {
+                archive.CreateEntry("a.txt");
+            }
+            using (Exporter parent = OutsideIn.NewLocalExporter())
+            {
+                parent.SetSourceFile(zip);
+                Exporter member = parent.NewArchiveNodeExporter(0);
+                int worker = parent.GetNativeProcessId();
+                for (int i = 0; i < 200; i++)
+                {
+                    member.GetPageCount(FileFormat.FI_PDF);
+                }
+                Assert.False(TestEngine.Ended(worker, 0));
+                parent.GetPageCount(FileFormat.FI_PDF);
+                Assert.True(TestEngine.Ended(worker));
+                parent.GetPageCount(FileFormat.FI_PDF);
+                Assert.NotEqual(worker, parent.GetNativeProcessId());
+            }
+        }
+
+        [Fact]
+        public void IdleWorkersEndAndANewMemoryLimitReachesNewWorkers()
+        {
+            int idle;
+            using (Exporter exporter = NewExporter("one"))
+            {
+                exporter.Export();
+                idle = exporter.GetNativeProcessId();
+            }
+            Assert.True(TestEngine.Ended(idle, (int)TestEngine.IdleWorkerTimeout + 5000));
+
+            using (Exporter exporter = NewExporter("two"))
+            {
+                exporter.Export();
+                idle = exporter.GetNativeProcessId();
+            }
+            OutsideIn.ProcessMemoryLimitInMBs = 600;
+            Assert.True(TestEngine.Ended(idle, 1000));
+            using (Exporter exporter = NewExporter("three"))
+            {
+                exporter.Export();
+            }
+            Assert.Contains("\nMemory limit: 600\n", TestEngine.Read(m_folder, "out.txt"));
+        }
+
+        /// <summary>Kills the worker while the engine waits for a temporary file.</summary>
+        class Killer : Callback
+        {
+            public Exporter Exporter;
+
+            public override CreateTempFileResponse CreateTempFile()
+            {
+                Process worker = Process.GetProcessById(Exporter.GetNativeProcessId());
+                worker.Kill();
+                worker.WaitForExit();
+                return null;
+            }
+        }
+
+        [Fact]
+        public void AWorkerThatDiesIsReportedAndReplaced()
+        {
+            using (Exporter exporter = OutsideIn.NewLocalExporter())
+            {
+                exporter.SetSourceFile(new MemoryStream(Encoding.UTF8.GetBytes("streamed")));
+                exporter.SetCallbackHandler(new Killer { Exporter = exporter });
+                OutsideInException died = Assert.Throws<OutsideInException>(() => exporter.GetFileId(FileIdInfoFlagValue.Normal));
+                Assert.Equal("OI process was killed by the OS due to a fatal exception", died.Message);
+                int dead = exporter.GetNativeProcessId();
+
+                exporter.SetCallbackHandler(new Callback());
+                exporter.SetDestinationFile(Path.Combine(m_folder.FullName, "out.txt")).SetDestinationFormat(FileFormat.FI_TEXT);
+                exporter.Export();
+                Assert.NotEqual(dead, exporter.GetNativeProcessId());
+            }
+            Assert.EndsWith("\n\nstreamed", TestEngine.Read(m_folder, "out.txt"));
+        }
+
+        [Fact]
+        public void AnEngineFailureCarriesItsCodeAndRestartsTheWorker()
+        {
+            using (Exporter exporter = NewExporter("PK\u0003\u0004 is no archive"))
+            {
+                OutsideInException failed = Assert.Throws<OutsideInException>(() => exporter.Export());
+                Assert.Equal(OILink.OILinkSccErr.ENGINEFAILED.getId(), failed.ErrorCode);
+                Assert.Equal(OILink.OILinkSccErr.ENGINEFAILED.getDescription(), failed.ErrorDescription);
+                int failedWorker = exporter.GetNativeProcessId();
+                Assert.True(TestEngine.Ended(failedWorker));
+
+                exporter.SetSourceFile(TestEngine.Write(m_folder, "good.txt", "good"));
+                exporter.Export();
+                Assert.NotEqual(failedWorker, exporter.GetNativeProcessId());
+            }
+            Assert.EndsWith("\n\ngood", TestEngine.Read(m_folder, "out.txt"));
+        }
+    }
+}
