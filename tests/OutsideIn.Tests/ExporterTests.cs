@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.IO.Compression;
+using System.IO.MemoryMappedFiles;
 using System.Reflection;
 using System.Runtime.Loader;
 using System.Text;
@@ -123,10 +124,16 @@ namespace OutsideIn.Tests
                 exporter.AddSourceFile(TestEngine.Write(m_folder, "1.txt", "first"));
                 exporter.AddSourceFile(Path.Combine(TestEngine.Write(m_folder, "2.txt", "second\fthird").FullName));
                 exporter.AddSourceFile(new MemoryStream(Encoding.UTF8.GetBytes("fourth")));
+                MemoryMappedFile map = MemoryMappedFile.CreateNew(null, 5);
+                using (MemoryMappedViewStream view = map.CreateViewStream())
+                {
+                    view.Write(Encoding.UTF8.GetBytes("fifth"));
+                }
+                exporter.AddSourceFile(new OILink.OIMemMapFile(map, "fifth", 5));
                 exporter.SetDestinationFile(Path.Combine(m_folder.FullName, "out.pdf")).SetDestinationFormat(FileFormat.FI_PDF);
                 exporter.Export();
-                Assert.EndsWith("\n\nfirst\fsecond\fthird\ffourth", TestEngine.Read(m_folder, "out.pdf"));
-                Assert.Equal(4, exporter.GetExportStatus().PageCount);
+                Assert.EndsWith("\n\nfirst\fsecond\fthird\ffourth\ffifth", TestEngine.Read(m_folder, "out.pdf"));
+                Assert.Equal(5, exporter.GetExportStatus().PageCount);
 
                 exporter.SetDestinationFile(Path.Combine(m_folder.FullName, "out.txt")).SetDestinationFormat(FileFormat.FI_TEXT);
                 Assert.Contains("multiple export", Assert.Throws<OutsideInException>(() => exporter.Export()).Message);
@@ -135,7 +142,7 @@ namespace OutsideIn.Tests
                 Assert.Throws<OutsideInException>(() => exporter.Export());
                 exporter.SetTIFFMultiPage(true);
                 exporter.Export();
-                Assert.EndsWith("\n\nfirst\fsecond\fthird\ffourth", TestEngine.Read(m_folder, "out.tif"));
+                Assert.EndsWith("\n\nfirst\fsecond\fthird\ffourth\ffifth", TestEngine.Read(m_folder, "out.tif"));
             }
         }
 

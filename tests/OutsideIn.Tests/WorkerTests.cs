@@ -91,6 +91,24 @@ namespace OutsideIn.Tests
             Assert.Contains("\nMemory limit: 600\n", TestEngine.Read(m_folder, "out.txt"));
         }
 
+        [Fact]
+        public void ShutdownEndsPooledWorkersAndALaterExporterStartsAgain()
+        {
+            int pooled;
+            using (Exporter exporter = NewExporter("one"))
+            {
+                exporter.Export();
+                pooled = exporter.GetNativeProcessId();
+            }
+            OutsideIn.Shutdown();
+            Assert.True(TestEngine.Ended(pooled, 0));
+            using (Exporter exporter = NewExporter("two"))
+            {
+                exporter.Export();
+            }
+            Assert.EndsWith("\n\ntwo", TestEngine.Read(m_folder, "out.txt"));
+        }
+
         /// <summary>Kills the worker while the engine waits for a temporary file.</summary>
         class Killer : Callback
         {
