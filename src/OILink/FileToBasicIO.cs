@@ -45,14 +45,7 @@ namespace OILink
         public int readAt(long position, OILinkByteBuffer buf)
         {
             open();
-            m_stream.Seek(position, SeekOrigin.Begin);
-            int total = 0;
-            int n;
-            while (total < buf.Limit && (n = m_stream.Read(buf.Buffer, total, buf.Limit - total)) > 0)
-            {
-                total += n;
-            }
-            return total;
+            return StreamToBasicIO.Read(m_stream, position, buf);
         }
 
         public void writeAt(long position, OILinkByteBuffer buf)

@@ -37,13 +37,22 @@ namespace OILink
 
         public int readAt(long position, OILinkByteBuffer buf)
         {
-            if (m_stream.CanSeek)
+            return Read(m_stream, position, buf);
+        }
+
+        /// <summary>
+        /// Fills the buffer up to its limit from the position (in order, for a stream that cannot
+        /// seek); fewer bytes only at the end of the stream.
+        /// </summary>
+        internal static int Read(Stream stream, long position, OILinkByteBuffer buf)
+        {
+            if (stream.CanSeek)
             {
-                m_stream.Seek(position, SeekOrigin.Begin);
+                stream.Seek(position, SeekOrigin.Begin);
             }
             int total = 0;
             int n;
-            while (total < buf.Limit && (n = m_stream.Read(buf.Buffer, total, buf.Limit - total)) > 0)
+            while (total < buf.Limit && (n = stream.Read(buf.Buffer, total, buf.Limit - total)) > 0)
             {
                 total += n;
             }
