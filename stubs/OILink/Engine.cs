@@ -41,10 +41,6 @@ namespace OILinkStandIn
 
     static partial class Engine
     {
-        const int AcknowledgeIoOpen = 22;
-        const int AcknowledgeIoEof = 17;
-        const int AcknowledgeIoWriteBytes = 18;
-        const int AcknowledgeNewFileInfo = 25;
         const int Chunk = 60000;
 
         static Stream s_in;

@@ -78,26 +78,39 @@ namespace OILinkStandIn
             return records;
         }
 
-        static List<Part> Attachments(Doc doc)
+        static string Mail(Doc doc)
         {
-            List<Part> attachments = new List<Part>();
-            string mail = Encoding.Latin1.GetString(doc.Data).Replace("\r\n", "\n");
+            return Encoding.Latin1.GetString(doc.Data).Replace("\r\n", "\n");
+        }
+
+        /// <summary>The parts of a multipart mail, each as its headers and its body.</summary>
+        static List<(string Headers, string Body)> Sections(string mail)
+        {
+            List<(string, string)> sections = new List<(string, string)>();
             Match boundary = Regex.Match(mail, "boundary=\"?([^\";\n]+)\"?", RegexOptions.IgnoreCase);
-            if (doc.FileId != FI_MIME || !boundary.Success)
-            {
-                return attachments;
-            }
-            foreach (string section in mail.Split("--" + boundary.Groups[1].Value).Skip(1))
+            foreach (string section in boundary.Success ? mail.Split("--" + boundary.Groups[1].Value).Skip(1) : Enumerable.Empty<string>())
             {
                 int split = section.IndexOf("\n\n");
-                Match name = Regex.Match(split < 0 ? "" : section.Substring(0, split), "filename=\"?([^\";\n]+)\"?", RegexOptions.IgnoreCase);
-                if (name.Success)
+                if (split >= 0)
                 {
                     // The line break before the next boundary belongs to the boundary.
                     string body = section.Substring(split + 2);
-                    body = body.EndsWith("\n") ? body.Substring(0, body.Length - 1) : body;
-                    bool base64 = Regex.IsMatch(section.Substring(0, split), @"Content-Transfer-Encoding:\s*base64", RegexOptions.IgnoreCase);
-                    byte[] data = base64 ? Convert.FromBase64String(body) : Encoding.Latin1.GetBytes(body);
+                    sections.Add((section.Substring(0, split), body.EndsWith("\n") ? body.Substring(0, body.Length - 1) : body));
+                }
+            }
+            return sections;
+        }
+
+        static List<Part> Attachments(Doc doc)
+        {
+            List<Part> attachments = new List<Part>();
+            foreach (var section in doc.FileId == FI_MIME ? Sections(Mail(doc)) : new List<(string Headers, string Body)>())
+            {
+                Match name = Regex.Match(section.Headers, "filename=\"?([^\";\n]+)\"?", RegexOptions.IgnoreCase);
+                if (name.Success)
+                {
+                    bool base64 = Regex.IsMatch(section.Headers, @"Content-Transfer-Encoding:\s*base64", RegexOptions.IgnoreCase);
+                    byte[] data = base64 ? Convert.FromBase64String(section.Body) : Encoding.Latin1.GetBytes(section.Body);
                     attachments.Add(new Part { Name = name.Groups[1].Value, Data = data, Size = data.Length, Compression = base64 ? CompressionBase64 : CompressionNone });
                 }
             }
@@ -107,23 +120,19 @@ namespace OILinkStandIn
         /// <summary>A mail's headers, its text parts and the names of its attachments.</summary>
         static string MailText(Doc doc)
         {
-            string mail = Encoding.Latin1.GetString(doc.Data).Replace("\r\n", "\n");
+            string mail = Mail(doc);
             int split = mail.IndexOf("\n\n");
             StringBuilder text = new StringBuilder(split < 0 ? mail : mail.Substring(0, split));
-            Match boundary = Regex.Match(mail, "boundary=\"?([^\";\n]+)\"?", RegexOptions.IgnoreCase);
-            if (split >= 0 && !boundary.Success)
+            List<(string Headers, string Body)> sections = Sections(mail);
+            if (split >= 0 && sections.Count == 0)
             {
                 text.Append("\n\n").Append(mail.Substring(split + 2));
             }
-            if (boundary.Success)
+            foreach (var section in sections)
             {
-                foreach (string section in mail.Split("--" + boundary.Groups[1].Value).Skip(1))
+                if (Regex.IsMatch(section.Headers, "Content-Type:\\s*text/plain", RegexOptions.IgnoreCase) && !section.Headers.Contains("filename="))
                 {
-                    int end = section.IndexOf("\n\n");
-                    if (end >= 0 && Regex.IsMatch(section.Substring(0, end), "Content-Type:\\s*text/plain", RegexOptions.IgnoreCase) && !section.Substring(0, end).Contains("filename="))
-                    {
-                        text.Append("\n\n").Append(section.Substring(end + 2).TrimEnd('\n'));
-                    }
+                    text.Append("\n\n").Append(section.Body.TrimEnd('\n'));
                 }
             }
             foreach (Part part in Attachments(doc))

@@ -78,7 +78,6 @@ namespace OILinkStandIn
         const int FI_HTML = 1101;
         const int FI_TEXT = 1170;
         const int FI_MIME = 1187;
-        const int FI_HTML5 = 1376;
         const int FI_TIFF = 1501;
         const int FI_JPEGFIF = 1535;
         const int FI_PDF = 1557;
