@@ -325,10 +325,9 @@ namespace OutsideIn
             {
                 WriteDebugString(" In Export(bLeaveSourceOpen) - ****** OILinkTimeOutException");
 
-                // After a timeout both handles are treated as gone. The interrupted flag makes the
-                // finally block reset the process.
+                // After a timeout the export handle is treated as gone. The interrupted flag makes the
+                // finally block reset the process, which marks the still-held document dirty.
                 m_hExport = null;
-                m_hdoc = null;
                 m_ProcessInterrupted = true;
                 throw new global::OutsideIn.OutsideInException(lex, OILinkSccErr.OILINK_EXPORTTIMEOUT);
             }

@@ -5,7 +5,7 @@ using Xunit;
 
 namespace OutsideIn.Tests
 {
-    /// <summary>Pooled, recycled, idle and dead worker processes, and engine errors.</summary>
+    /// <summary>Pooled, recycled, idle and dead worker processes, timeouts and engine errors.</summary>
     public class WorkerTests
     {
         readonly DirectoryInfo m_folder = TestEngine.NewFolder();
@@ -140,6 +140,31 @@ namespace OutsideIn.Tests
                 Assert.NotEqual(dead, exporter.GetNativeProcessId());
             }
             Assert.EndsWith("\n\nstreamed", TestEngine.Read(m_folder, "out.txt"));
+        }
+
+        [Fact]
+        public void ARequestPastItsDeadlineTimesOutAndTheNextExportOpensTheSourceAgain()
+        {
+            using (Exporter exporter = NewExporter("late"))
+            {
+                exporter.GetPageCount(FileFormat.FI_PDF);
+                exporter.SetExportTimeout(700);
+                exporter.SetIdentifyTimeout(700);
+                // The stopped worker answers nothing until it is ended.
+                Process.Start("kill", "-STOP " + exporter.GetNativeProcessId()).WaitForExit();
+                OutsideInException late = Assert.Throws<OutsideInException>(() => exporter.Export());
+                Assert.Equal(OILink.OILinkSccErr.OILINK_EXPORTTIMEOUT.getId(), late.ErrorCode);
+
+                exporter.SetExportTimeout(0);
+                exporter.Export();
+                Assert.EndsWith("\n\nlate", TestEngine.Read(m_folder, "out.txt"));
+
+                // The engine waits on a named pipe that nobody writes.
+                string pipe = Path.Combine(m_folder.FullName, "pipe");
+                Process.Start("mkfifo", pipe).WaitForExit();
+                late = Assert.Throws<OutsideInException>(() => exporter.Identify(new FileInfo(pipe)));
+                Assert.Equal(OILink.OILinkSccErr.OILINK_EXPORTTIMEOUT.getId(), late.ErrorCode);
+            }
         }
 
         [Fact]
