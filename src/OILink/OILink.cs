@@ -216,7 +216,7 @@ namespace OILink
                 }
                 m_status.setProblem("Failed to start OILink executable");
             }
-            catch (IOException exc)
+            catch (Exception exc)
             {
                 m_status.setProblem(exc.Message);
             }
@@ -362,7 +362,11 @@ namespace OILink
                             if ((msg == null) || (msg.Type == oilinkmessages.ToClient.Types.Type.Errorresponse))
                             {
                                 closeNativeIO();
-                                handleErrorMessage(msg.ErrorResponse, "startProcess");
+                                // A helper that wrote nothing is reported by its exit code below.
+                                if (msg != null)
+                                {
+                                    handleErrorMessage(msg.ErrorResponse, "startProcess");
+                                }
                             }
                         });
                         // A helper that quits with a nonzero code may first have written an error.
@@ -500,10 +504,11 @@ namespace OILink
             this.sendPBMessage(msg);
             oilinkmessages.ToClient resp = this.readPBMessage();
 
-            if ((resp == null) || (resp.Type == oilinkmessages.ToClient.Types.Type.Coreversionresponse))
+            if ((resp == null) || (resp.Type != oilinkmessages.ToClient.Types.Type.Coreversionresponse))
             {
-                version = new OITVersion(resp.VersionInformation.StrVersion,resp.VersionInformation.BuildDate,resp.VersionInformation.BuildTime);
+                throw new OILinkException("Version request did not produce a version response from native process, instead received " + resp);
             }
+            version = new OITVersion(resp.VersionInformation.StrVersion,resp.VersionInformation.BuildDate,resp.VersionInformation.BuildTime);
 
             //We can add more OI version checks here, however we could possibly find problems with either version of oilink or oi - let just check the oi release
             Version av = Assembly.GetExecutingAssembly().GetName().Version;
@@ -2398,18 +2403,18 @@ namespace OILink
                     newFileInfoCallback.Association,
                     (newFileInfoCallback.Path.Length > 0) ? newFileInfoCallback.Path : null,
                     (newFileInfoCallback.Url.Length > 0) ? newFileInfoCallback.Url : null);
-
-                SendAcknowledgementMessage(AcknowledgeNewFileInfo);
             }
             catch (IOException s)
             {
                 DebugPrint(s.StackTrace);
             }
+            // The helper waits for the acknowledgement even when the callback failed.
+            SendAcknowledgementMessage(AcknowledgeNewFileInfo);
         }
 
         /// <summary>
-        /// An empty MarginText is sent when the callback returns null, because the helper always
-        /// expects a response.
+        /// An empty MarginText is sent when the callback returns null or throws IOException,
+        /// because the helper always expects a response.
         /// </summary>
         private void respondToNewPage(oilinkmessages.NewPageCallback newPageCallback)
         {
@@ -2418,8 +2423,15 @@ namespace OILink
             try
             {
 
-                // If NewPage throws IOException, no response is sent.
-                MarginText mainText = m_callback.NewPage(newPageCallback.DwPageNumber);
+                MarginText mainText = null;
+                try
+                {
+                    mainText = m_callback.NewPage(newPageCallback.DwPageNumber);
+                }
+                catch (IOException s)
+                {
+                    DebugPrint(s.StackTrace);
+                }
                 oilinkmessages.ToNative msg = new oilinkmessages.ToNative();
                 msg.Type = oilinkmessages.ToNative.Types.Type.Newpagecallbackresponse;
                 if (mainText != null)

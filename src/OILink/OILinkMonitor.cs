@@ -142,11 +142,12 @@ namespace OILink
             endProcesses(); // Kill any still running subprocesses
 
             monitorDone = true;
-            monitorThread.Interrupt();
+            // m_thread, because run may not have set monitorThread yet.
+            m_thread.Interrupt();
             try
             {
                 // The wait is bounded so shutdown cannot hang on a stuck monitor thread.
-                monitorThread.Join(2000);
+                m_thread.Join(2000);
             }
             catch (System.Threading.ThreadStateException e)
             {
@@ -209,7 +210,7 @@ namespace OILink
                         foreach (Thread t in m_threadMap.Keys)
                         {
                             ThreadMonitorInfo tmi = m_threadMap[t];
-                            if (tmi.hasTimeout && Environment.TickCount > tmi.endTime)
+                            if (tmi.hasTimeout && Environment.TickCount64 > tmi.endTime)
                             {
                                 // A thread already interrupted but still past its deadline is
                                 // interrupted again on every scan until afterProcess removes it.
@@ -239,7 +240,7 @@ namespace OILink
                         // Check for Request timeouts
                         for (int i = m_processList.Count - 1; i >= 0; i--)
                         {
-                            if (m_processList[i].hasTimeout && Environment.TickCount > m_processList[i].endTime)
+                            if (m_processList[i].hasTimeout && Environment.TickCount64 > m_processList[i].endTime)
                             {
                                 // Takes the owner's mutex before ending the process, matching the
                                 // state that getProcessOwner hands out.

@@ -27,7 +27,7 @@ namespace OILink {
 
         public ProcessMonitorInfo(ProcessOwner owner, long timeout, IAuthenticate authentication) {
             this.owner = owner;
-            startTime = Environment.TickCount;
+            startTime = Environment.TickCount64;
             // Unlike ThreadMonitorInfo, a zero timeout still sets a deadline, equal to the start
             // time.
             endTime = startTime + timeout;
@@ -54,9 +54,7 @@ namespace OILink {
 
         public ThreadMonitorInfo(long timeout)
         {
-	        // TickCount wraps after about 24.9 days. A deadline computed near the wrap can look
-	        // expired at once, or never expire.
-	        startTime = (long)Environment.TickCount;
+	        startTime = Environment.TickCount64;
 	        endTime = startTime + timeout;
 	        interrupted = false;
 	        // A zero timeout disables the thread deadline.

@@ -80,8 +80,7 @@ namespace OutsideIn
 			m_nNodeNum = nodeNum;
 			m_strNodeName = nodeName;
 			m_dwFileSize = nodefileSize;
-			// The packed DOS timestamp is unpacked once here, so a value with a field out of range
-			// makes the constructor throw.
+			// The packed DOS timestamp is unpacked once here.
 			m_NodeTime = DosTimeToDateTime( nodetime );
 			m_bIsDirectory = nodeIsDirectory;
 		}
@@ -105,8 +104,10 @@ namespace OutsideIn
 			// seconds cannot occur; a stored value of 7 gives 14 seconds.
 			seconds = ( Time << (1)) & (0x3E);
 
-			// An all-zero date gives month 0 and day 0, which makes the DateTime constructor throw
-			// ArgumentOutOfRangeException.
+			// A zero date, as directory entries often carry, has no month or day; it gives the
+			// default time.
+			if ( months == 0 || days == 0 )
+				return DateTime.MinValue;
 			return new DateTime( 1980 + years, months, days, hours, minutes, seconds );
 
 		}

@@ -224,9 +224,10 @@ namespace OutsideIn
             {
                 WriteDebugString("In ResetOILinkProcess in Document - Not killing the process " + m_lnk);
             }
-            // The document is marked dirty only if a handle was open, so the next OpenDocument
-            // reopens it in the new worker instead of using a handle the killed process owned.
-            m_bDirtyFlag = wasOpen;
+            // The document is marked dirty if a handle was open, so the next OpenDocument reopens
+            // it in the new worker instead of using a handle the killed process owned; a source
+            // not yet opened stays dirty.
+            m_bDirtyFlag |= wasOpen;
             m_hdoc = null;
             m_ProcessInterrupted = false;
             m_lnk = null;
@@ -276,7 +277,7 @@ namespace OutsideIn
                     if (m_hdoc != null)
                     {
                         Close_Internal();
-                        m_hdoc = null;
+                        CloseDocHandle();
                     }
                     // The default file type means no SetSourceFile call has been made yet.
                     if (m_srcInfo.m_srcFileType == default(Options.IO_FILETYPE))
@@ -321,9 +322,6 @@ namespace OutsideIn
             }
             catch (OILink.OILinkException linkEx)
             {
-                // Set before the liveness check so that later Close calls skip sending close
-                // messages to a worker that failed mid-open.
-                m_ProcessInterrupted = true;
                 WriteDebugString("In OpenDocument() in DocImpl - OILinkException caught");
                 if (m_lnk == null || !m_lnk.isAlive())
                 {
@@ -609,17 +607,23 @@ namespace OutsideIn
                 {
                     throw new OutsideInException("No source document has been provided or the source document has already been closed");
                 }
-                if (strm == null)
+                try
                 {
-                    m_lnk.DASaveInputObject(objHandle, fileinfo);
+                    if (strm == null)
+                    {
+                        m_lnk.DASaveInputObject(objHandle, fileinfo);
+                    }
+                    else
+                    {
+                        m_lnk.DASaveInputObject(objHandle, new OILink.StreamToBasicIO(strm, null, false));
+                    }
                 }
-                else
+                finally
                 {
-                    m_lnk.DASaveInputObject(objHandle, new OILink.StreamToBasicIO(strm, null, false));
+                    // The object handle is closed right after saving, even a failed one, so only
+                    // the parent handle stays open in the worker.
+                    m_lnk.DACloseDocument(objHandle, false);
                 }
-                // The object handle is closed right after saving, so only the parent handle stays
-                // open in the worker.
-                m_lnk.DACloseDocument(objHandle, false);
             }
             catch (Exception ex)
             {

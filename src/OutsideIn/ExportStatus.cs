@@ -100,10 +100,9 @@ namespace OutsideIn
             }
             if (exportstatus.BSubDocCountsAvailable)
             {
-                // If the first run had no counts, the sums start from -1, so 3 failures reported
-                // later add up to 2.
-                m_nSubDocsFailed += (int)exportstatus.DwFailedSubDocs;
-                m_nSubDocsPassed += (int)exportstatus.DwSucceededSubDocs;
+                // If the first run had no counts, the sums start from 0, not from the -1 marker.
+                m_nSubDocsFailed = System.Math.Max(m_nSubDocsFailed, 0) + (int)exportstatus.DwFailedSubDocs;
+                m_nSubDocsPassed = System.Math.Max(m_nSubDocsPassed, 0) + (int)exportstatus.DwSucceededSubDocs;
             }
 
             // Pages are summed over all merged files, for example 4 + 6 gives 10.

@@ -552,7 +552,7 @@ namespace OutsideIn
         }
 
         /// <summary>
-        /// Closes the export output. Errors are logged and swallowed so cleanup can go on, and the
+        /// Closes the export output, which finishes it. Errors are logged and passed on, and the
         /// handle is always cleared even if the close fails.
         /// </summary>
         void CloseOutput()
@@ -570,6 +570,7 @@ namespace OutsideIn
             catch (Exception)
             {
                 WriteDebugString(" In CloseOutput - ****** Exception");
+                throw;
             }
             finally
             {

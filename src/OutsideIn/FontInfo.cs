@@ -106,10 +106,10 @@ namespace OutsideIn
         {
             get
             {
-                // Longer names are cut to 39 characters, not 40. A null face throws here.
+                // Longer names are cut to 40 characters. A null face throws here.
                 if (m_FontFace.Length > 40)
                 {
-                    return m_FontFace.Substring(0, 39);
+                    return m_FontFace.Substring(0, 40);
                 }
                 return m_FontFace;
             }

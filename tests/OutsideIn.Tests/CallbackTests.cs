@@ -66,6 +66,20 @@ namespace OutsideIn.Tests
             }
         }
 
+        /// <summary>Fails with an I/O error where the engine waits for an answer.</summary>
+        class Failing : Callback
+        {
+            public override void NewFileInfo(FileFormat ParentOutputId, FileFormat OutputId, AssociationValue Association, string Path, string Url)
+            {
+                throw new IOException("the log is full");
+            }
+
+            public override NewPageResponse PrepareNewPage(long PageNumber)
+            {
+                throw new IOException("the margins are unreadable");
+            }
+        }
+
         [Fact]
         public void CountsPagesAndReportsHiddenPagesAndSlideNotes()
         {
@@ -101,6 +115,17 @@ namespace OutsideIn.Tests
             Assert.EndsWith("\n\ntop 1\nfirstlinked words\nbottom 1", TestEngine.Read(m_folder, "out.png"));
             Assert.EndsWith("\n\ntop 2\nsecond\nbottom 2", TestEngine.Read(m_folder, "chosen.png"));
             Assert.EndsWith("\n\ntop 3\nthird\nbottom 3", TestEngine.Read(m_folder, "out_3.png"));
+
+            // A callback that fails is answered as one that returned nothing, and the export goes on.
+            using (Exporter exporter = OutsideIn.NewLocalExporter())
+            {
+                exporter.SetSourceFile(TestEngine.Write(m_folder, "in.txt", "first\fsecond\fthird"));
+                exporter.SetCallbackHandler(new Failing());
+                exporter.SetExportTimeout(5000);
+                exporter.SetDestinationFile(Path.Combine(m_folder.FullName, "failing.png")).SetDestinationFormat(FileFormat.FI_PNG);
+                exporter.Export();
+            }
+            Assert.EndsWith("\n\nthird", TestEngine.Read(m_folder, "failing_3.png"));
         }
     }
 }

@@ -41,10 +41,23 @@ namespace OutsideIn.Tests
         }
 
         [Fact]
-        public void AFolderWithoutTheEngineCannotBeConfigured()
+        public void AFolderWithoutAWorkingEngineCannotBeConfigured()
         {
-            // A fresh copy of the library, so that this failed configuration stays out of the
-            // tests' own.
+            Assert.Contains("could not be located", ConfigureAFreshCopy().Message);
+
+            File.WriteAllText(Path.Combine(m_folder.FullName, "oilink.exe"), "not a program");
+            File.Copy(Path.Combine(m_folder.FullName, "oilink.exe"), Path.Combine(m_folder.FullName, "OILink.exe"));
+            Exception unstartable = ConfigureAFreshCopy();
+            Assert.Equal("OutsideIn.OutsideInException", unstartable.GetType().FullName);
+            Assert.StartsWith("Cannot start the OILink process", unstartable.Message);
+        }
+
+        /// <summary>
+        /// Configures a fresh copy of the library, so that a failed configuration stays out of the
+        /// tests' own, against the test's folder, and returns what the configuration threw.
+        /// </summary>
+        Exception ConfigureAFreshCopy()
+        {
             AssemblyLoadContext context = new AssemblyLoadContext("unconfigured", true);
             Assembly library = context.LoadFromAssemblyPath(typeof(Exporter).Assembly.Location);
             Type configType = library.GetType("OutsideIn.OutsideInConfig");
@@ -52,8 +65,8 @@ namespace OutsideIn.Tests
             configType.GetProperty("InstallLocation").SetValue(config, m_folder);
 
             TargetInvocationException e = Assert.Throws<TargetInvocationException>(() => library.GetType("OutsideIn.OutsideIn").GetMethod("SetConfiguration").Invoke(null, new[] { config }));
-            Assert.Contains("could not be located", e.InnerException.Message);
             context.Unload();
+            return e.InnerException;
         }
 
         [Fact]
@@ -101,6 +114,22 @@ namespace OutsideIn.Tests
                 exporter.Export();
                 Assert.StartsWith("Format: " + FileFormat.FI_TEXT, Encoding.UTF8.GetString(output.ToArray()));
                 Assert.EndsWith("\n\nfrom a stream", Encoding.UTF8.GetString(output.ToArray()));
+            }
+            // The output is finished when the export closes it; a failure there fails the export.
+            using (Exporter exporter = OutsideIn.NewLocalExporter())
+            {
+                exporter.SetSourceFile(TestEngine.Write(m_folder, "in.txt", "text"));
+                exporter.SetDestinationFile(new FullDisk()).SetDestinationFormat(FileFormat.FI_TEXT);
+                Assert.Contains("the disk is full", Assert.Throws<OutsideInException>(() => exporter.Export()).Message);
+            }
+        }
+
+        /// <summary>An output that takes the bytes but cannot finish them.</summary>
+        class FullDisk : MemoryStream
+        {
+            public override void Flush()
+            {
+                throw new IOException("the disk is full");
             }
         }
 

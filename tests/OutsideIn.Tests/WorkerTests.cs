@@ -34,6 +34,14 @@ namespace OutsideIn.Tests
                 exporter.Export();
                 first = exporter.GetNativeProcessId();
             }
+            // A source the engine refuses leaves the worker alive, and it is pooled again.
+            using (Exporter exporter = OutsideIn.NewLocalExporter())
+            using (FileStream writeOnly = new FileStream(Path.Combine(m_folder.FullName, "w.txt"), FileMode.Create, FileAccess.Write))
+            {
+                exporter.SetSourceFile(writeOnly);
+                Assert.Equal("source must be readable", Assert.Throws<OutsideInException>(() => exporter.GetFileId(FileIdInfoFlagValue.Normal)).Message);
+                Assert.Equal(first, exporter.GetNativeProcessId());
+            }
             using (Exporter exporter = NewExporter("two"))
             {
                 exporter.Export();
@@ -177,6 +185,8 @@ namespace OutsideIn.Tests
                 Assert.Equal(OILink.OILinkSccErr.ENGINEFAILED.getDescription(), failed.ErrorDescription);
                 int failedWorker = exporter.GetNativeProcessId();
                 Assert.True(TestEngine.Ended(failedWorker));
+                // The source that failed to open is opened again by the next call.
+                Assert.Equal(OILink.OILinkSccErr.ENGINEFAILED.getId(), Assert.Throws<OutsideInException>(() => exporter.Export()).ErrorCode);
 
                 exporter.SetSourceFile(TestEngine.Write(m_folder, "good.txt", "good"));
                 exporter.Export();
