@@ -2546,7 +2546,7 @@ namespace OILink
 
             oilinkmessages.DASetOption d = new oilinkmessages.DASetOption();
             d.Handle = hdoc.handle;
-            d.Id = (int)optionId;
+            d.Id = optionId;
             d.Type = oilinkmessages.DASetOption.Types.OptionType.File;
             d.IoId = currId;
 
@@ -2580,7 +2580,7 @@ namespace OILink
             oilinkmessages.DASetOption d = new oilinkmessages.DASetOption();
             // A null handle is sent as 0.
             d.Handle = (hdoc == null) ? 0 : hdoc.handle;
-            d.Id = (int)optionId;
+            d.Id = optionId;
             d.Type = oilinkmessages.DASetOption.Types.OptionType.String;
 
             /* I am assuming that this interface does not give the caller the ability
@@ -2625,7 +2625,7 @@ namespace OILink
 
             oilinkmessages.DASetOption d = new oilinkmessages.DASetOption();
             d.Handle = (hdoc == null ? 0 : hdoc.handle);
-            d.Id = (int)optionId;
+            d.Id = optionId;
             d.Type = oilinkmessages.DASetOption.Types.OptionType.Bool;
             d.BoolData = bData;
 
@@ -2664,7 +2664,7 @@ namespace OILink
 
             oilinkmessages.DASetOption d = new oilinkmessages.DASetOption();
             d.Handle = (hdoc == null ? 0 : hdoc.handle);
-            d.Id = (int)optionId;
+            d.Id = optionId;
             d.Type = oilinkmessages.DASetOption.Types.OptionType.Word;
             d.WordData = wData;
 
@@ -2700,7 +2700,7 @@ namespace OILink
 
             oilinkmessages.DASetOption d = new oilinkmessages.DASetOption();
             d.Handle = (hdoc == null ? 0 : hdoc.handle);
-            d.Id = (int)optionId;
+            d.Id = optionId;
             d.Type = oilinkmessages.DASetOption.Types.OptionType.Float;
             d.FloatData = fData;
 
@@ -2735,7 +2735,7 @@ namespace OILink
             msg.Type = oilinkmessages.ToNative.Types.Type.Dasetoption;
             oilinkmessages.DASetOption d = new oilinkmessages.DASetOption();
             d.Handle = (hdoc == null ? 0 : hdoc.handle);
-            d.Id = (int)optionId;
+            d.Id = optionId;
             d.Type = oilinkmessages.DASetOption.Types.OptionType.Dword;
             d.DwordData = longData;
             msg.DaSetOption = d;
@@ -2778,7 +2778,7 @@ namespace OILink
 
             oilinkmessages.DASetOption d = new oilinkmessages.DASetOption();
             d.Handle = (hdoc == null ? 0 : hdoc.handle);
-            d.Id = (int)optionId;
+            d.Id = optionId;
             d.Type = oilinkmessages.DASetOption.Types.OptionType.Tiffoptions;
             d.TiffOptions = data;
 
@@ -2815,7 +2815,7 @@ namespace OILink
 
             oilinkmessages.DASetOption d = new oilinkmessages.DASetOption();
             d.Handle = (hdoc == null ? 0 : hdoc.handle);
-            d.Id = (int)optionId;
+            d.Id = optionId;
             d.Type = oilinkmessages.DASetOption.Types.OptionType.Defaultpagesize;
             d.DefaultPageSize = data;
 
@@ -2852,7 +2852,7 @@ namespace OILink
 
             oilinkmessages.DASetOption d = new oilinkmessages.DASetOption();
             d.Handle = (hdoc == null ? 0 : hdoc.handle);
-            d.Id = (int)optionId;
+            d.Id = optionId;
             d.Type = oilinkmessages.DASetOption.Types.OptionType.Defaultprintmargins;
             d.DefaultPrintMargins = data;
 
@@ -2890,7 +2890,7 @@ namespace OILink
 
             oilinkmessages.DASetOption d = new oilinkmessages.DASetOption();
             d.Handle = (hdoc == null ? 0 : hdoc.handle);
-            d.Id = (int)optionId;
+            d.Id = optionId;
             d.Type = oilinkmessages.DASetOption.Types.OptionType.Mailheaderinfo;
             d.MailHeaderInfo = data;
 
@@ -2927,7 +2927,7 @@ namespace OILink
 
             oilinkmessages.DASetOption d = new oilinkmessages.DASetOption();
             d.Handle = (hdoc == null ? 0 : hdoc.handle);
-            d.Id = (int)optionId;
+            d.Id = optionId;
             d.Type = oilinkmessages.DASetOption.Types.OptionType.Defaultprintfont;
             d.DefaultPrintFont = data;
 
@@ -2964,7 +2964,7 @@ namespace OILink
 
             oilinkmessages.DASetOption d = new oilinkmessages.DASetOption();
             d.Handle = (hdoc == null ? 0 : hdoc.handle);
-            d.Id = (int)optionId;
+            d.Id = optionId;
             d.Type = oilinkmessages.DASetOption.Types.OptionType.Printfontalias;
             d.PrintFontAlias = data;
 
@@ -3001,7 +3001,7 @@ namespace OILink
 
             oilinkmessages.DASetOption d = new oilinkmessages.DASetOption();
             d.Handle = (hdoc == null ? 0 : hdoc.handle);
-            d.Id = (int)optionId;
+            d.Id = optionId;
             d.Type = oilinkmessages.DASetOption.Types.OptionType.Fontfilter;
             d.FontFilter = data;
 
@@ -3036,7 +3036,7 @@ namespace OILink
             // This overload, unlike the other structured ones, accepts a null handle and sends it
             // as 0.
             d.Handle = (hdoc == null ? 0 : hdoc.handle);
-            d.Id = (int)optionId;
+            d.Id = optionId;
             d.Type = oilinkmessages.DASetOption.Types.OptionType.Stringlist;
             d.StringList = data;
 
@@ -3073,7 +3073,7 @@ namespace OILink
 
             oilinkmessages.DASetOption d = new oilinkmessages.DASetOption();
             d.Handle = (hdoc == null ? 0 : hdoc.handle);
-            d.Id = (int)optionId;
+            d.Id = optionId;
             d.Type = oilinkmessages.DASetOption.Types.OptionType.Margintext;
             d.MarginText = data;
 
@@ -3110,7 +3110,7 @@ namespace OILink
 
             oilinkmessages.DASetOption d = new oilinkmessages.DASetOption();
             d.Handle = (hdoc == null ? 0 : hdoc.handle);
-            d.Id = (int)optionId;
+            d.Id = optionId;
             d.Type = oilinkmessages.DASetOption.Types.OptionType.Dateorder;
             d.DateOrderOption = data;
 

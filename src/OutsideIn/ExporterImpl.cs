@@ -830,7 +830,7 @@ namespace OutsideIn
 
                 // Option 1001 is set globally, with a null handle, so it affects later exports
                 // from this process.
-                m_lnk.DASetOption((OILink.OIHandle)null, 1001, (int)InfoRequirements);
+                m_lnk.DASetOption(null, 1001, (int)InfoRequirements);
             }
             finally
             {
