@@ -514,9 +514,7 @@ namespace OILink
             Version av = Assembly.GetExecutingAssembly().GetName().Version;
             if ((av.Major != version.MajorVersion) || (av.Minor != version.MinorVersion) || (av.Build != version.Revision))
             {
-                string strVer;
-                strVer = av.ToString();
-                throw new OILinkException(String.Format("Incompatible oilink version. oi.dll version = {0} and oilink.exe version = {1}", strVer, version.ToShortVersionString()));
+                throw new OILinkException(String.Format("Incompatible oilink version. oi.dll version = {0} and oilink.exe version = {1}", av.ToString(), version.ToShortVersionString()));
             }
 
             return version;
@@ -959,7 +957,7 @@ namespace OILink
             d.IoType = ioType;
             msg.DaOpenNextDocument = d;
             this.sendPBMessage(msg);
-            oilinkmessages.ToClient resp = waitForMessage(oilinkmessages.ToClient.Types.Type.Ok, "DAOpenNextDocument");
+            waitForMessage(oilinkmessages.ToClient.Types.Type.Ok, "DAOpenNextDocument");
 
             DebugPrint("DAOpenNextDocument END");
         }
@@ -986,7 +984,7 @@ namespace OILink
             j.Handle = hdoc.handle;
             msg.JustHandle = j;
             this.sendPBMessage(msg);
-            oilinkmessages.ToClient resp = waitForMessage(oilinkmessages.ToClient.Types.Type.Ok, "DACloseDocument");
+            waitForMessage(oilinkmessages.ToClient.Types.Type.Ok, "DACloseDocument");
 
             DebugPrint("DACloseDocument END");
 
@@ -1054,7 +1052,7 @@ namespace OILink
 
             msg.ExAddKeyValuePairs = k;
             this.sendPBMessage(msg);
-            oilinkmessages.ToClient resp = waitForMessage(oilinkmessages.ToClient.Types.Type.Ok, "EXAddKeyValuePairs");
+            waitForMessage(oilinkmessages.ToClient.Types.Type.Ok, "EXAddKeyValuePairs");
         }
 
         /// <summary>
@@ -1400,7 +1398,7 @@ namespace OILink
             msg.JustHandle = j;
 
             this.sendPBMessage(msg);
-            oilinkmessages.ToClient resp = this.waitForMessage(oilinkmessages.ToClient.Types.Type.Ok, "EXCloseExport");
+            this.waitForMessage(oilinkmessages.ToClient.Types.Type.Ok, "EXCloseExport");
             m_outputDirectory = null;
             DebugPrint("EXCloseExport END");
 
@@ -1460,7 +1458,7 @@ namespace OILink
 
             msg.DaSaveInputObject = d;
             this.sendPBMessage(msg);
-            oilinkmessages.ToClient resp = waitForMessage(oilinkmessages.ToClient.Types.Type.Ok, "DASaveInputObject");
+            waitForMessage(oilinkmessages.ToClient.Types.Type.Ok, "DASaveInputObject");
         }
 
         public oilinkmessages.DAGetTreeResponse DAGetTree(OIHandle hdoc)
@@ -1633,7 +1631,7 @@ namespace OILink
             msg.JustHandle = j;
 
             this.sendPBMessage(msg);
-            oilinkmessages.ToClient resp = waitForMessage(oilinkmessages.ToClient.Types.Type.Ok, "DACloseTreeRecord");
+            waitForMessage(oilinkmessages.ToClient.Types.Type.Ok, "DACloseTreeRecord");
             DebugPrint("DACloseTreeRecord END");
         }
 
@@ -1724,7 +1722,7 @@ namespace OILink
 
             msg.HiliteStampImages = d;
             this.sendPBMessage(msg);
-            oilinkmessages.ToClient resp = waitForMessage(oilinkmessages.ToClient.Types.Type.Ok, "SetHiliteStampImages");
+            waitForMessage(oilinkmessages.ToClient.Types.Type.Ok, "SetHiliteStampImages");
             DebugPrint("SetHiliteStampImages END");
         }
 
@@ -1749,7 +1747,7 @@ namespace OILink
 
             msg.Hilites = d;
             this.sendPBMessage(msg);
-            oilinkmessages.ToClient resp = waitForMessage(oilinkmessages.ToClient.Types.Type.Ok, "SetHilites");
+            waitForMessage(oilinkmessages.ToClient.Types.Type.Ok, "SetHilites");
             DebugPrint("SetHilites END");
         }
 
@@ -1761,7 +1759,6 @@ namespace OILink
         public int GetIoIdForFile(FileInfo fileinfo)
         {
             BasicIO sink = new FileToBasicIO(fileinfo, false);
-            FileInfo finfo = sink.getUnderlyingFile();
 
             int currId = m_MaxFileID++;
             m_fileslist.Add(currId, sink);
@@ -1800,7 +1797,7 @@ namespace OILink
 
             msg.ExApplyHilites = d;
             this.sendPBMessage(msg);
-            oilinkmessages.ToClient resp = waitForMessage(oilinkmessages.ToClient.Types.Type.Ok, "EXApplyHilites");
+            waitForMessage(oilinkmessages.ToClient.Types.Type.Ok, "EXApplyHilites");
             DebugPrint("EXApplyHilites END");
         }
 
@@ -1827,7 +1824,7 @@ namespace OILink
 
             msg.ExRedactText = d;
             this.sendPBMessage(msg);
-            oilinkmessages.ToClient resp = waitForMessage(oilinkmessages.ToClient.Types.Type.Ok, "EXRedactText");
+            waitForMessage(oilinkmessages.ToClient.Types.Type.Ok, "EXRedactText");
             DebugPrint("EXRedactText END");
         }
 
@@ -2554,7 +2551,7 @@ namespace OILink
 
             this.sendPBMessage(msg);
 
-            oilinkmessages.ToClient resp = waitForMessage(oilinkmessages.ToClient.Types.Type.Ok, "DASetOption");
+            waitForMessage(oilinkmessages.ToClient.Types.Type.Ok, "DASetOption");
             DebugPrint("DASetOption END");
         }
 
@@ -2596,7 +2593,7 @@ namespace OILink
 
             this.sendPBMessage(msg);
 
-            oilinkmessages.ToClient resp = this.waitForMessage(oilinkmessages.ToClient.Types.Type.Ok, "DASetOption");
+            this.waitForMessage(oilinkmessages.ToClient.Types.Type.Ok, "DASetOption");
             if (m_printDebug)
             {
                 Console.WriteLine("DASetOption - string END");
@@ -2636,7 +2633,7 @@ namespace OILink
 
             this.sendPBMessage(msg);
 
-            oilinkmessages.ToClient resp = waitForMessage(oilinkmessages.ToClient.Types.Type.Ok, "DASetOption");
+            waitForMessage(oilinkmessages.ToClient.Types.Type.Ok, "DASetOption");
             if (m_printDebug)
             {
                 Console.WriteLine("DASetOption - bool END");
@@ -2672,7 +2669,7 @@ namespace OILink
 
             this.sendPBMessage(msg);
 
-            oilinkmessages.ToClient resp = waitForMessage(oilinkmessages.ToClient.Types.Type.Ok, "DASetOption");
+            waitForMessage(oilinkmessages.ToClient.Types.Type.Ok, "DASetOption");
             if (m_printDebug)
             {
                 Console.WriteLine("DASetOption - word END");
@@ -2708,7 +2705,7 @@ namespace OILink
 
             this.sendPBMessage(msg);
 
-            oilinkmessages.ToClient resp = waitForMessage(oilinkmessages.ToClient.Types.Type.Ok, "DASetOption");
+            waitForMessage(oilinkmessages.ToClient.Types.Type.Ok, "DASetOption");
             if (m_printDebug)
             {
                 Console.WriteLine("DASetOption - float END");
@@ -2742,7 +2739,7 @@ namespace OILink
 
             this.sendPBMessage(msg);
 
-            oilinkmessages.ToClient resp = waitForMessage(oilinkmessages.ToClient.Types.Type.Ok, "DASetOption");
+            waitForMessage(oilinkmessages.ToClient.Types.Type.Ok, "DASetOption");
 
             if (m_printDebug)
             {
@@ -2786,7 +2783,7 @@ namespace OILink
 
             this.sendPBMessage(msg);
 
-            oilinkmessages.ToClient resp = waitForMessage(oilinkmessages.ToClient.Types.Type.Ok, "DASetOption");
+            waitForMessage(oilinkmessages.ToClient.Types.Type.Ok, "DASetOption");
         }
 
         /**
@@ -2823,7 +2820,7 @@ namespace OILink
 
             this.sendPBMessage(msg);
 
-            oilinkmessages.ToClient resp = waitForMessage(oilinkmessages.ToClient.Types.Type.Ok, "DASetOption");
+            waitForMessage(oilinkmessages.ToClient.Types.Type.Ok, "DASetOption");
         }
 
         /**
@@ -2860,7 +2857,7 @@ namespace OILink
 
             this.sendPBMessage(msg);
 
-            oilinkmessages.ToClient resp = waitForMessage(oilinkmessages.ToClient.Types.Type.Ok, "DASetOption");
+            waitForMessage(oilinkmessages.ToClient.Types.Type.Ok, "DASetOption");
         }
 
         /**
@@ -2898,7 +2895,7 @@ namespace OILink
 
             this.sendPBMessage(msg);
 
-            oilinkmessages.ToClient resp = waitForMessage(oilinkmessages.ToClient.Types.Type.Ok, "DASetOption");
+            waitForMessage(oilinkmessages.ToClient.Types.Type.Ok, "DASetOption");
         }
 
         /**
@@ -2935,7 +2932,7 @@ namespace OILink
 
             this.sendPBMessage(msg);
 
-            oilinkmessages.ToClient resp = waitForMessage(oilinkmessages.ToClient.Types.Type.Ok, "DASetOption");
+            waitForMessage(oilinkmessages.ToClient.Types.Type.Ok, "DASetOption");
         }
 
         /**
@@ -2972,7 +2969,7 @@ namespace OILink
 
             this.sendPBMessage(msg);
 
-            oilinkmessages.ToClient resp = waitForMessage(oilinkmessages.ToClient.Types.Type.Ok, "DASetOption");
+            waitForMessage(oilinkmessages.ToClient.Types.Type.Ok, "DASetOption");
         }
 
         /**
@@ -3009,7 +3006,7 @@ namespace OILink
 
             this.sendPBMessage(msg);
 
-            oilinkmessages.ToClient resp = waitForMessage(oilinkmessages.ToClient.Types.Type.Ok, "DASetOption");
+            waitForMessage(oilinkmessages.ToClient.Types.Type.Ok, "DASetOption");
         }
 
         /**
@@ -3044,7 +3041,7 @@ namespace OILink
 
             this.sendPBMessage(msg);
 
-            oilinkmessages.ToClient resp = waitForMessage(oilinkmessages.ToClient.Types.Type.Ok, "DASetOption");
+            waitForMessage(oilinkmessages.ToClient.Types.Type.Ok, "DASetOption");
         }
 
         /**
@@ -3081,7 +3078,7 @@ namespace OILink
 
             this.sendPBMessage(msg);
 
-            oilinkmessages.ToClient resp = waitForMessage(oilinkmessages.ToClient.Types.Type.Ok, "DASetOption");
+            waitForMessage(oilinkmessages.ToClient.Types.Type.Ok, "DASetOption");
         }
 
         /**
@@ -3118,7 +3115,7 @@ namespace OILink
 
             this.sendPBMessage(msg);
 
-            oilinkmessages.ToClient resp = waitForMessage(oilinkmessages.ToClient.Types.Type.Ok, "DASetOption");
+            waitForMessage(oilinkmessages.ToClient.Types.Type.Ok, "DASetOption");
         }
 
     }
