@@ -121,7 +121,7 @@ namespace OILink
         [MethodImpl(MethodImplOptions.Synchronized)]
         public static OILinkStatus init(DirectoryInfo OILinkDir, IAuthenticate UserAuthenticationInfo)
         {
-            return init(OILinkDir, 10000, UserAuthenticationInfo);
+            return init(OILinkDir, OILinkMonitor.DEFAULT_IDLE_PROCESSTIMEOUT, UserAuthenticationInfo);
         }
 
         /// <summary>

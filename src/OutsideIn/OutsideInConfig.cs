@@ -32,7 +32,7 @@ namespace OutsideIn
 		/// <summary>
 		/// The timeout defaults to 10000 ms, which is 10 seconds, even when it has never been set.
 		/// </summary>
-		private uint m_IdleWorkerTimeout = 10000;
+		private uint m_IdleWorkerTimeout = OILink.OILinkMonitor.DEFAULT_IDLE_PROCESSTIMEOUT;
 		
 		private uint m_MinimumWorkerCount; 
 		
