@@ -64,7 +64,7 @@ namespace OILink {
 
 
     /// <summary>
-    /// Standard implementation of IQualityComparer<Thread0> which compares threads only by
+    /// Standard implementation of IEqualityComparer<Thread> which compares threads only by
     /// reference.. There is a bug in .Net that can cause Thread.GetHashCode to return the same
     /// Result for two thread as the compiler will do interning of strings under some conditions
     /// and that will cause problems in dictionaries...
